@@ -10,6 +10,8 @@ namespace Ch12_AddWebControlToProject
 	/// </summary>
 	public partial class Global : System.Web.HttpApplication
 	{
+		private System.ComponentModel.IContainer components = null;
+
 		/// <summary>
 		/// Runs once for each HttpApplication instance, and ASP.NET may create several of these
 		/// instances.

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="global.asax.cs" Inherits="Ch12_AddWebControlToProject.Global" %>
